@@ -134,9 +134,9 @@ namespace UiBankAdmin
                 gridUsers.Rows[rowNum].Cells[colMiddlename.Name].Value = user.MiddlNname;
                 gridUsers.Rows[rowNum].Cells[colLastname.Name].Value = user.LastName;
                 gridUsers.Rows[rowNum].Cells[colEmail.Name].Value = user.Email;
-                gridUsers.Rows[rowNum].Cells[colGender.Name].Value = Enum.GetName(typeof(cUser.GenderTypes), user.Gender);
+                gridUsers.Rows[rowNum].Cells[colGender.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Enum.GetName(typeof(cUser.GenderTypes), user.Gender));
                 gridUsers.Rows[rowNum].Cells[colTitle.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(user.Title);
-                gridUsers.Rows[rowNum].Cells[colType.Name].Value = Enum.GetName(typeof(cUser.UserTypes), user.UserType);
+                gridUsers.Rows[rowNum].Cells[colType.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Enum.GetName(typeof(cUser.UserTypes), user.UserType));
                 gridUsers.Rows[rowNum].Cells[colLocked.Name].Value = Convert.ToBoolean(user.Locked);
                 gridUsers.Rows[rowNum].Cells[ColEmailVerified.Name].Value = Convert.ToBoolean(user.EmailVerified);
                 if (user.UserType == cUser.UserTypes.customer)
@@ -179,10 +179,10 @@ namespace UiBankAdmin
 
         private void gridUsers_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (gridUsers.SelectedRows.Count == 1)
+            if (e.RowIndex >= 0)
             {
                 txtPassword.Text = "";
-                int i = gridUsers.SelectedRows[0].Index;
+                int i = e.RowIndex;
 
                 txtEmail.Text = (gridUsers.Rows[i].Cells[colEmail.Name].Value ?? "").ToString();
                 txtFirstname.Text = (gridUsers.Rows[i].Cells[colFirstname.Name].Value ?? "").ToString();
@@ -215,7 +215,7 @@ namespace UiBankAdmin
                     txtNumDependants.Value = Convert.ToInt16((gridUsers.Rows[i].Cells[colNumDependants.Name].Value ?? "").ToString());
                     if (gridUsers.Rows[i].Cells[colDOB.Name].Value != null)
                     {
-                        txtDOB.Text = gridUsers.Rows[i].Cells[colDOB.Name].Value.ToString();
+                        txtDOB.Value = Convert.ToDateTime(gridUsers.Rows[i].Cells[colDOB.Name].Value);
                         txtDOB.Checked = true;
                     }
                     else
@@ -483,6 +483,7 @@ namespace UiBankAdmin
             choiceEmployment.Text = "";
             txtNumDependants.Text = "";
             txtDOB.Checked = false;
+            Program.TopUser = new cUser();
 
             checkValidity(sender, e);
         }

@@ -106,6 +106,39 @@ namespace UiBankAdmin.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells["colUsername"].Value).ToList();
         }
 
+        protected object Cell(string username, string column)
+        {
+            return Find<DataGridView>("gridUsers").Rows[Usernames(main).IndexOf(username)].Cells[column].Value;
+        }
+
+        // Fills the details of a new user, in the screen's tab order.
+        protected void Fill(string username, bool customer)
+        {
+            Find<TextBox>("txtUsername").Text = username;
+            Find<TextBox>("txtEmail").Text = username + "@mail.test";
+            Find<CheckBox>(customer ? "choiceCustomer" : "choiceAdmin").Checked = true;
+            Find<ComboBox>("txtTitle").SelectedItem = "Ms";
+            Find<TextBox>("txtFirstname").Text = "Nina";
+            Find<TextBox>("txtLastname").Text = "Novak";
+            Find<CheckBox>("choiceFemale").Checked = true;
+            if (customer)
+            {
+                Find<DateTimePicker>("txtDOB").Checked = true;
+                Find<DateTimePicker>("txtDOB").Value = new DateTime(1995, 5, 5);
+                Find<ComboBox>("choiceMarital").Text = "single";
+                Find<ComboBox>("choiceEmployment").Text = "permanent";
+                Find<ComboBox>("choiceResidence").Text = "Renting";
+                Find<NumericUpDown>("txtNumDependants").Value = 3;
+            }
+        }
+
+        protected static bool CanSignIn(string username, string password)
+        {
+            cUser user = new cUser { Username = username, Password = password };
+            user.SignIn();
+            return user.AuthToken != null;
+        }
+
         protected void Click(string button)
         {
             Find<Button>(button).PerformClick();

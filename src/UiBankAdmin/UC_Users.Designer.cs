@@ -758,6 +758,7 @@ namespace UiBankAdmin
             this.txtTitle.Size = new System.Drawing.Size(130, 21);
             this.txtTitle.TabIndex = 4;
             this.txtTitle.TextChanged += new System.EventHandler(this.checkValidity);
+            this.txtTitle.SelectedIndexChanged += new System.EventHandler(this.checkValidity);
             // 
             // txtMiddlename
             // 

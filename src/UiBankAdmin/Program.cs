@@ -19,7 +19,6 @@ namespace UiBankAdmin
             showAllData = args.Contains("--all");
             Application.EnableVisualStyles();
 
-            AppUser = new cUser();
             AppUser.Username = Microsoft.VisualBasic.Interaction.InputBox("Username: ", "Sign in", "").Trim();
             AppUser.Password = Microsoft.VisualBasic.Interaction.InputBox("Password: ", "Sign in", "");
             string result = AppUser.SignIn();

@@ -49,9 +49,7 @@ namespace UiBankClasses
             string answer;
             if (Send("POST", "signin", null, this, out answer))
             {
-                cUser user = JsonConvert.DeserializeObject<cUser>(answer, JsonSettings);
-                Id = user.Id;
-                AuthToken = user.AuthToken;
+                JsonConvert.PopulateObject(answer, this, JsonSettings);
             }
             return answer;
         }

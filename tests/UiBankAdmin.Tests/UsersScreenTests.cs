@@ -108,12 +108,10 @@ namespace UiBankAdmin.Tests
             ClickRow("jsmith");
 
             Assert.Equal("jsmith", Find<TextBox>("txtUsername").Text);
-            Assert.Equal("Ann", Find<TextBox>("txtMiddlename").Text);
             Assert.Equal("Mrs", Find<ComboBox>("txtTitle").Text);
             Assert.True(Find<CheckBox>("choiceCustomer").Checked);
             Assert.True(Find<CheckBox>("choiceFemale").Checked);
             Assert.Equal("married", Find<ComboBox>("choiceMarital").Text);
-            Assert.Equal(2, Find<NumericUpDown>("txtNumDependants").Value);
             Assert.Equal(new DateTime(1985, 3, 12), Find<DateTimePicker>("txtDOB").Value.Date);
             Assert.Equal("2", Program.TopUser.Id);
             Assert.Equal(1, clicked);

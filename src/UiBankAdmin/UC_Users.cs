@@ -481,7 +481,7 @@ namespace UiBankAdmin
             choiceMarital.Text = "";
             choiceResidence.Text = "";
             choiceEmployment.Text = "";
-            txtNumDependants.Text = "";
+            txtNumDependants.Value = 0;
             txtDOB.Checked = false;
             Program.TopUser = new cUser();
 
@@ -512,7 +512,7 @@ namespace UiBankAdmin
                 user.LastName = txtLastname.Text.Trim();
                 user.Locked = false;
                 user.MiddlNname = txtMiddlename.Text.Trim();
-                user.Password = "Password";
+                user.Password = NewPassword();
                 user.AdminPassword = Program.AdminPassword;
                 user.Title = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(txtTitle.Text);
                 user.Username = txtUsername.Text.Trim();
@@ -591,11 +591,23 @@ namespace UiBankAdmin
 
         private void btnResetPassword_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("The user's password will be changed to 'Password'." + Environment.NewLine + "Do you wish to continue?", "Confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            string password = NewPassword();
+            if (MessageBox.Show("The user's password will be changed to '" + password + "'." + Environment.NewLine + "Do you wish to continue?", "Confirmation", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                txtPassword.Text = "Password";
+                txtPassword.Text = password;
                 btnUpdateDetails_Click(sender, e);
             }
+        }
+
+        // A random password for a new or reset account, which the admin passes on to the user.
+        private static string NewPassword()
+        {
+            byte[] bytes = new byte[9];
+            using (System.Security.Cryptography.RandomNumberGenerator random = System.Security.Cryptography.RandomNumberGenerator.Create())
+            {
+                random.GetBytes(bytes);
+            }
+            return Convert.ToBase64String(bytes);
         }
 
         private void btnLock_Click(object sender, EventArgs e)

@@ -65,10 +65,14 @@ namespace UiBankClasses
             return Read<List<cAddress>>("GET", "users/" + Uri.EscapeDataString(Id) + "/addresses", token, null);
         }
 
+        // Creates this user; once created, the answer also gives the new user's password, which the admin passes on.
         public string CreateUser(string token)
         {
             string answer;
-            Send("POST", "users", token, this, out answer);
+            if (Send("POST", "users", token, this, out answer))
+            {
+                answer += Environment.NewLine + "Password: " + Password;
+            }
             return answer;
         }
 
@@ -96,7 +100,7 @@ namespace UiBankClasses
             return JsonConvert.DeserializeObject<T>(answer, JsonSettings);
         }
 
-        // Sends a request to the API; answer is its reply, whether it accepted (true) or refused (false).
+        // Sends a request to the API; answer is its reply, whether it accepted (true) or refused (false), or why it could not be reached (false).
         private static bool Send(string method, string path, string token, object body, out string answer)
         {
             using (WebClient client = new WebClient())
@@ -119,6 +123,11 @@ namespace UiBankClasses
                     {
                         answer = reader.ReadToEnd();
                     }
+                    return false;
+                }
+                catch (WebException ex)
+                {
+                    answer = ex.Message;
                     return false;
                 }
             }

@@ -12,20 +12,22 @@ namespace UiBankAdmin.Tests
         }
 
         [Fact]
-        public void CreateUserCreatesACustomerWithThePasswordPassword()
+        public void CreateUserCreatesACustomerWithANewPasswordShownToTheAdmin()
         {
             Fill("nnovak", true);
 
             Click("btnNewUser");
 
-            Assert.Equal(new[] { "User created" }, messages);
+            string shown = Assert.Single(messages);
+            Assert.StartsWith("User created" + Environment.NewLine + "Password: ", shown);
             Assert.Equal("", Find<TextBox>("txtUsername").Text);
             ClickRow("nnovak");
             Assert.True(Find<CheckBox>("choiceCustomer").Checked);
             Assert.Equal("Renting", Find<ComboBox>("choiceResidence").Text);
             Assert.Equal(3, Find<NumericUpDown>("txtNumDependants").Value);
             Assert.Equal(new DateTime(1995, 5, 5), Find<DateTimePicker>("txtDOB").Value.Date);
-            Assert.True(CanSignIn("nnovak", "Password"));
+            Assert.True(CanSignIn("nnovak", shown.Substring(shown.LastIndexOf(' ') + 1)));
+            Assert.False(CanSignIn("nnovak", "Password"));
         }
 
         [Fact]
@@ -36,7 +38,7 @@ namespace UiBankAdmin.Tests
 
             Click("btnNewUser");
 
-            Assert.Equal(new[] { "User created" }, messages);
+            Assert.StartsWith("User created" + Environment.NewLine + "Password: ", Assert.Single(messages));
             Assert.Equal("Admin", Cell("nadmin", "colType"));
         }
 
@@ -57,15 +59,17 @@ namespace UiBankAdmin.Tests
         }
 
         [Fact]
-        public void ResetPasswordSetsThePasswordPassword()
+        public void ResetPasswordSetsANewPasswordShownToTheAdmin()
         {
             ClickRow("tjones");
             replies.Enqueue("super");
 
             Click("btnResetPassword");
 
+            string password = messages[0].Split('\'')[2];
+            Assert.NotEqual("Password", password);
             Assert.Equal("User updated", messages[1]);
-            Assert.True(CanSignIn("tjones", "Password"));
+            Assert.True(CanSignIn("tjones", password));
             Assert.False(CanSignIn("tjones", "tjones"));
         }
 

@@ -35,7 +35,7 @@ namespace UiBankAdmin.Tests
         }
 
         [Fact]
-        public void RefusedSignInShowsTheServersMessageAndEnds()
+        public void RefusedOrFailedSignInShowsWhyAndEnds()
         {
             bool opened = false;
             onForm = form => { opened = true; form.Close(); };
@@ -45,6 +45,11 @@ namespace UiBankAdmin.Tests
             Program.Main(new string[0]);
 
             Assert.Equal(new[] { "Wrong username or password" }, messages);
+            cUser.ApiUrl = "http://127.0.0.1:1/api/";
+            replies.Enqueue("admin");
+            replies.Enqueue("admin");
+            Program.Main(new string[0]);
+            Assert.Equal(2, messages.Count);
             Assert.False(opened);
         }
 

@@ -128,7 +128,7 @@ namespace UiBankAdmin
             foreach (cUser user in listUsers)
             {
                 int rowNum = gridUsers.Rows.Add();
-                gridUsers.Rows[rowNum].Cells[colID.Name].Value = user.Id.ToString();
+                gridUsers.Rows[rowNum].Cells[colID.Name].Value = user.Id;
                 gridUsers.Rows[rowNum].Cells[colUsername.Name].Value = user.Username;
                 gridUsers.Rows[rowNum].Cells[colFirstname.Name].Value = user.FirstName;
                 gridUsers.Rows[rowNum].Cells[colMiddlename.Name].Value = user.MiddlNname;
@@ -137,8 +137,8 @@ namespace UiBankAdmin
                 gridUsers.Rows[rowNum].Cells[colGender.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Enum.GetName(typeof(cUser.GenderTypes), user.Gender));
                 gridUsers.Rows[rowNum].Cells[colTitle.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(user.Title);
                 gridUsers.Rows[rowNum].Cells[colType.Name].Value = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(Enum.GetName(typeof(cUser.UserTypes), user.UserType));
-                gridUsers.Rows[rowNum].Cells[colLocked.Name].Value = Convert.ToBoolean(user.Locked);
-                gridUsers.Rows[rowNum].Cells[ColEmailVerified.Name].Value = Convert.ToBoolean(user.EmailVerified);
+                gridUsers.Rows[rowNum].Cells[colLocked.Name].Value = user.Locked;
+                gridUsers.Rows[rowNum].Cells[ColEmailVerified.Name].Value = user.EmailVerified;
                 if (user.UserType == cUser.UserTypes.customer)
                 {
                     gridUsers.Rows[rowNum].Cells[colMaritalStatus.Name].Value = user.MaritalStatus;
@@ -226,7 +226,7 @@ namespace UiBankAdmin
 
                 foreach (cUser user in listUsers)
                 {
-                    if (user.Id.ToString() == gridUsers.Rows[i].Cells[colID.Name].Value.ToString())
+                    if (user.Id == gridUsers.Rows[i].Cells[colID.Name].Value.ToString())
                     {
                         User = user;
                         Program.TopUser = user;
